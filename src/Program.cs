@@ -44,9 +44,16 @@ namespace TypyWartościoweIReferencyjne
             StringBuilder stringBuilder = new StringBuilder();
 
             // The constructor throws if the file cannot be opened, so the Dispose below is skipped
-            // in that case.
-            StreamReader streamReader = new StreamReader(@"C:\config.sys");
-            streamReader.Dispose();
+            // in that case; a missing file is reported and the run goes on.
+            try
+            {
+                StreamReader streamReader = new StreamReader(@"C:\config.sys");
+                streamReader.Dispose();
+            }
+            catch (FileNotFoundException e)
+            {
+                Console.Error.WriteLine(e.Message);
+            }
 
             using (Button button = new Button())
             {

@@ -22,9 +22,12 @@ public class ProgramTests
     }
 
     [Fact]
-    public void ThrowsFileNotFoundWithoutConfigSys()
+    public void ReportsTheMissingConfigSysAndReturns()
     {
         File.Delete(@"C:\config.sys");
-        Assert.IsType<FileNotFoundException>(Assert.Throws<TargetInvocationException>(() => Run()).InnerException);
+        StringWriter error = new StringWriter();
+        Console.SetError(error);
+        Assert.Equal("i: 1|j: 2|False|False|b: 2|c: 2|True|True|s: 1|t: 2|False|False|", Run());
+        Assert.Contains("config.sys", error.ToString());
     }
 }
